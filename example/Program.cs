@@ -1,0 +1,27 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+var pad = new GameObject { tag = "Man2" };
+pad.AddComponent<Collider>();
+var renderer = pad.AddComponent<Renderer>();
+var travel = pad.AddComponent<Transportation>();
+(travel.Man1, travel.Tela_x, travel.Tela_z) = (new GameObject(), 10, 4);
+var icon = new GameObject().AddComponent<Image>();
+icon.gameObject.AddComponent<MapSystem>().KeyLocation = 1;
+var marks = new GameObject().AddComponent<Text>();
+marks.gameObject.AddComponent<UIMarkText>();
+var story = new GameObject().AddComponent<Text>();
+story.gameObject.AddComponent<UIStoryText>();
+Component[] scene = { travel, icon, marks, story };
+void Send(string message) => Array.ForEach(scene, c => c.gameObject.SendMessage(message));
+Send("Start");
+Console.WriteLine($"Start: pad {renderer.material.color}");
+Input.mousePosition = pad.transform.position;
+pad.SendMessage("OnMouseEnter");
+Console.WriteLine($"Enter: pad {renderer.material.color}");
+Input.mouseButtonDown = true;
+Send("Update");
+Console.WriteLine($"Click: Man1 {travel.Man1.transform.position}, icon alpha {icon.color.a}");
+(PlayerTracker.Door[1], PlayerTracker.Marks, PlayerTracker.AllStory) = (1, 3, 2);
+Send("Update");
+Console.WriteLine($"Key: icon alpha {icon.color.a}, labels '{marks.text}' '{story.text}'");

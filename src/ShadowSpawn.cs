@@ -1,0 +1,4 @@
+public class ShadowSpawn
+{
+    public static float spawnTime;
+}
